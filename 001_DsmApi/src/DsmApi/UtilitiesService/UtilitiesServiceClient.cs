@@ -122,6 +122,186 @@ namespace DsmApi.UtilitiesService
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServiceTools", Namespace="http://schemas.datacontract.org/2004/07/DSMApplication.Service.V1.Models")]
+    public enum ServiceTools : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OTPGenerator = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServiceTools", Namespace="http://schemas.datacontract.org/2004/07/DSMApplication.Common")]
+    public enum ServiceTools1 : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OTPGenerator = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="DsmApi.UtilitiesService.IUtilitiesService")]
+    public interface IUtilitiesService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/IsDefaultUserDirect", ReplyAction="http://tempuri.org/IUtilitiesService/IsDefaultUserDirectResponse")]
+        System.Threading.Tasks.Task<bool> IsDefaultUserDirectAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/IsDirectUser", ReplyAction="http://tempuri.org/IUtilitiesService/IsDirectUserResponse")]
+        System.Threading.Tasks.Task<bool> IsDirectUserAsync(string technicianId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetConfigDirectory", ReplyAction="http://tempuri.org/IUtilitiesService/GetConfigDirectoryResponse")]
+        System.Threading.Tasks.Task<string> GetConfigDirectoryAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetResultDirectory", ReplyAction="http://tempuri.org/IUtilitiesService/GetResultDirectoryResponse")]
+        System.Threading.Tasks.Task<string> GetResultDirectoryAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetPatchDirectory", ReplyAction="http://tempuri.org/IUtilitiesService/GetPatchDirectoryResponse")]
+        System.Threading.Tasks.Task<string> GetPatchDirectoryAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetSetupDirectory", ReplyAction="http://tempuri.org/IUtilitiesService/GetSetupDirectoryResponse")]
+        System.Threading.Tasks.Task<string> GetSetupDirectoryAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetServiceToolSetupDirectory", ReplyAction="http://tempuri.org/IUtilitiesService/GetServiceToolSetupDirectoryResponse")]
+        System.Threading.Tasks.Task<string> GetServiceToolSetupDirectoryAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetDsmInstallDirectory", ReplyAction="http://tempuri.org/IUtilitiesService/GetDsmInstallDirectoryResponse")]
+        System.Threading.Tasks.Task<string> GetDsmInstallDirectoryAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetAssemblyVersion", ReplyAction="http://tempuri.org/IUtilitiesService/GetAssemblyVersionResponse")]
+        System.Threading.Tasks.Task<string> GetAssemblyVersionAsync(DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/UpdateFileTransferAttribute", ReplyAction="http://tempuri.org/IUtilitiesService/UpdateFileTransferAttributeResponse")]
+        System.Threading.Tasks.Task UpdateFileTransferAttributeAsync(DsmApi.UtilitiesService.ServiceTools serviceTool, string nodeName, string nodeValue);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/UpdateOutOfSequenceFiles", ReplyAction="http://tempuri.org/IUtilitiesService/UpdateOutOfSequenceFilesResponse")]
+        System.Threading.Tasks.Task UpdateOutOfSequenceFilesAsync(int[] lstSequenceNumbers);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetOutOfSequenceFiles", ReplyAction="http://tempuri.org/IUtilitiesService/GetOutOfSequenceFilesResponse")]
+        System.Threading.Tasks.Task<int[]> GetOutOfSequenceFilesAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetFileTransferAttribute", ReplyAction="http://tempuri.org/IUtilitiesService/GetFileTransferAttributeResponse")]
+        System.Threading.Tasks.Task<string> GetFileTransferAttributeAsync(DsmApi.UtilitiesService.ServiceTools serviceTool, string nodeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetUserAttributeFromDrm", ReplyAction="http://tempuri.org/IUtilitiesService/GetUserAttributeFromDrmResponse")]
+        System.Threading.Tasks.Task<string> GetUserAttributeFromDrmAsync(string technicianId, string attributeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetApplicationAttributeFromDrm", ReplyAction="http://tempuri.org/IUtilitiesService/GetApplicationAttributeFromDrmResponse")]
+        System.Threading.Tasks.Task<string> GetApplicationAttributeFromDrmAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool, string attributeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetViewAttributeFromDrm", ReplyAction="http://tempuri.org/IUtilitiesService/GetViewAttributeFromDrmResponse")]
+        System.Threading.Tasks.Task<string> GetViewAttributeFromDrmAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool, string viewName, string attributeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetDsmDataAttributeFromDrm", ReplyAction="http://tempuri.org/IUtilitiesService/GetDsmDataAttributeFromDrmResponse")]
+        System.Threading.Tasks.Task<string> GetDsmDataAttributeFromDrmAsync(string technicianId, string attributeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetLastAuthenticationDate", ReplyAction="http://tempuri.org/IUtilitiesService/GetLastAuthenticationDateResponse")]
+        System.Threading.Tasks.Task<System.Nullable<System.DateTime>> GetLastAuthenticationDateAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetDefaultEulaVersion", ReplyAction="http://tempuri.org/IUtilitiesService/GetDefaultEulaVersionResponse")]
+        System.Threading.Tasks.Task<string> GetDefaultEulaVersionAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetDefaultEula", ReplyAction="http://tempuri.org/IUtilitiesService/GetDefaultEulaResponse")]
+        System.Threading.Tasks.Task<string> GetDefaultEulaAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetLatestEulaAccepted", ReplyAction="http://tempuri.org/IUtilitiesService/GetLatestEulaAcceptedResponse")]
+        System.Threading.Tasks.Task<string> GetLatestEulaAcceptedAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/SetLatestEula", ReplyAction="http://tempuri.org/IUtilitiesService/SetLatestEulaResponse")]
+        System.Threading.Tasks.Task SetLatestEulaAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool, string version);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetUserAttribute", ReplyAction="http://tempuri.org/IUtilitiesService/GetUserAttributeResponse")]
+        System.Threading.Tasks.Task<string> GetUserAttributeAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool, string nodeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetUserAttributeNode", ReplyAction="http://tempuri.org/IUtilitiesService/GetUserAttributeNodeResponse")]
+        System.Threading.Tasks.Task<string> GetUserAttributeNodeAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool, string nodeName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetServiceToolsFromUserDrm", ReplyAction="http://tempuri.org/IUtilitiesService/GetServiceToolsFromUserDrmResponse")]
+        System.Threading.Tasks.Task<string[]> GetServiceToolsFromUserDrmAsync(string technicianId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetServiceToolsEnumFromUserDrm", ReplyAction="http://tempuri.org/IUtilitiesService/GetServiceToolsEnumFromUserDrmResponse")]
+        System.Threading.Tasks.Task<DsmApi.UtilitiesService.ServiceTools[]> GetServiceToolsEnumFromUserDrmAsync(string technicianId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/IsServiceToolConfigured", ReplyAction="http://tempuri.org/IUtilitiesService/IsServiceToolConfiguredResponse")]
+        System.Threading.Tasks.Task<bool> IsServiceToolConfiguredAsync(DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/UpdateUserDrmAttribute", ReplyAction="http://tempuri.org/IUtilitiesService/UpdateUserDrmAttributeResponse")]
+        System.Threading.Tasks.Task UpdateUserDrmAttributeAsync(string technicianId, DsmApi.UtilitiesService.ServiceTools serviceTool, string nodeName, string nodeValue);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetDsmUserName", ReplyAction="http://tempuri.org/IUtilitiesService/GetDsmUserNameResponse")]
+        System.Threading.Tasks.Task<string> GetDsmUserNameAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetServiceProvidersForUser", ReplyAction="http://tempuri.org/IUtilitiesService/GetServiceProvidersForUserResponse")]
+        System.Threading.Tasks.Task<DsmApi.UtilitiesService.ServiceProviderKeyFields[]> GetServiceProvidersForUserAsync(string userName, System.Nullable<DsmApi.UtilitiesService.ServiceTools> serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/CreateFileTransferConfig", ReplyAction="http://tempuri.org/IUtilitiesService/CreateFileTransferConfigResponse")]
+        System.Threading.Tasks.Task CreateFileTransferConfigAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetUploadQueueXml", ReplyAction="http://tempuri.org/IUtilitiesService/GetUploadQueueXmlResponse")]
+        System.Threading.Tasks.Task<string> GetUploadQueueXmlAsync(DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/ClearFileFromUploadQueue", ReplyAction="http://tempuri.org/IUtilitiesService/ClearFileFromUploadQueueResponse")]
+        System.Threading.Tasks.Task<bool> ClearFileFromUploadQueueAsync(DsmApi.UtilitiesService.ServiceTools serviceTool, string uploadFileName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetAuthenticationPeriod", ReplyAction="http://tempuri.org/IUtilitiesService/GetAuthenticationPeriodResponse")]
+        System.Threading.Tasks.Task<int> GetAuthenticationPeriodAsync(string userName);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/SetPastDueUses", ReplyAction="http://tempuri.org/IUtilitiesService/SetPastDueUsesResponse")]
+        System.Threading.Tasks.Task SetPastDueUsesAsync(string technicianId, int usesLeft);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/DataToDeleteExists", ReplyAction="http://tempuri.org/IUtilitiesService/DataToDeleteExistsResponse")]
+        System.Threading.Tasks.Task<bool> DataToDeleteExistsAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/AddNodeToDeleteQueue", ReplyAction="http://tempuri.org/IUtilitiesService/AddNodeToDeleteQueueResponse")]
+        System.Threading.Tasks.Task AddNodeToDeleteQueueAsync(DsmApi.UtilitiesService.DeleteData deleteItem);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetFirstUser", ReplyAction="http://tempuri.org/IUtilitiesService/GetFirstUserResponse")]
+        System.Threading.Tasks.Task<string> GetFirstUserAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetDeleteDataItems", ReplyAction="http://tempuri.org/IUtilitiesService/GetDeleteDataItemsResponse")]
+        System.Threading.Tasks.Task<DsmApi.UtilitiesService.DeleteData[]> GetDeleteDataItemsAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/WriteToFile", ReplyAction="http://tempuri.org/IUtilitiesService/WriteToFileResponse")]
+        System.Threading.Tasks.Task WriteToFileAsync(string fileName, string data);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetMyWorkBacklogDays", ReplyAction="http://tempuri.org/IUtilitiesService/GetMyWorkBacklogDaysResponse")]
+        System.Threading.Tasks.Task<int> GetMyWorkBacklogDaysAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/ComputeToken", ReplyAction="http://tempuri.org/IUtilitiesService/ComputeTokenResponse")]
+        System.Threading.Tasks.Task<string> ComputeTokenAsync(System.DateTime dt, DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GenerateToken", ReplyAction="http://tempuri.org/IUtilitiesService/GenerateTokenResponse")]
+        System.Threading.Tasks.Task<string> GenerateTokenAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GenerateTokenFor", ReplyAction="http://tempuri.org/IUtilitiesService/GenerateTokenForResponse")]
+        System.Threading.Tasks.Task<string> GenerateTokenForAsync(string subject);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/IsTokenValid", ReplyAction="http://tempuri.org/IUtilitiesService/IsTokenValidResponse")]
+        System.Threading.Tasks.Task<bool> IsTokenValidAsync(DsmApi.UtilitiesService.ServiceTools serviceTool, string token);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetServiceAssignmentBacklogDays", ReplyAction="http://tempuri.org/IUtilitiesService/GetServiceAssignmentBacklogDaysResponse")]
+        System.Threading.Tasks.Task<int> GetServiceAssignmentBacklogDaysAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetSoftwareVersion", ReplyAction="http://tempuri.org/IUtilitiesService/GetSoftwareVersionResponse")]
+        System.Threading.Tasks.Task<string> GetSoftwareVersionAsync(DsmApi.UtilitiesService.ServiceTools serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetLocalUserAppDataPath", ReplyAction="http://tempuri.org/IUtilitiesService/GetLocalUserAppDataPathResponse")]
+        System.Threading.Tasks.Task<string> GetLocalUserAppDataPathAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetLocalUserAppDataConfigPath", ReplyAction="http://tempuri.org/IUtilitiesService/GetLocalUserAppDataConfigPathResponse")]
+        System.Threading.Tasks.Task<string> GetLocalUserAppDataConfigPathAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetLocalUserAppDataSetupPath", ReplyAction="http://tempuri.org/IUtilitiesService/GetLocalUserAppDataSetupPathResponse")]
+        System.Threading.Tasks.Task<string> GetLocalUserAppDataSetupPathAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetLocalDataRootPath", ReplyAction="http://tempuri.org/IUtilitiesService/GetLocalDataRootPathResponse")]
+        System.Threading.Tasks.Task<string> GetLocalDataRootPathAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/GetServiceToolLaunchPath", ReplyAction="http://tempuri.org/IUtilitiesService/GetServiceToolLaunchPathResponse")]
+        System.Threading.Tasks.Task<string> GetServiceToolLaunchPathAsync(DsmApi.UtilitiesService.ServiceTools1 serviceTool);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUtilitiesService/IsOnline", ReplyAction="http://tempuri.org/IUtilitiesService/IsOnlineResponse")]
+        System.Threading.Tasks.Task<bool> IsOnlineAsync();
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
     public class UtilitiesServiceClient : System.ServiceModel.ClientBase<IUtilitiesService>, IUtilitiesService {

@@ -67,6 +67,69 @@ namespace DsmApi.ValidationTokenService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TokenValidationResult", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens")]
+    public class TokenValidationResult : object {
+
+        private bool IsValidField;
+
+        private string SubjectField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsValid {
+            get {
+                return this.IsValidField;
+            }
+            set {
+                if ((this.IsValidField.Equals(value) != true)) {
+                    this.IsValidField = value;
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Subject {
+            get {
+                return this.SubjectField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SubjectField, value) != true)) {
+                    this.SubjectField = value;
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="DsmApi.ValidationTokenService.IValidationTokenService")]
+    public interface IValidationTokenService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IValidationTokenService/CheckTokenValidTime", ReplyAction="http://tempuri.org/IValidationTokenService/CheckTokenValidTimeResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.InvalidTokenFault), Action="http://tempuri.org/IValidationTokenService/CheckTokenValidTimeInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.DuplicateValidationTokenFoundFault), Action="http://tempuri.org/IValidationTokenService/CheckTokenValidTimeDuplicateValidationTokenFoundFaultFault", Name="DuplicateValidationTokenFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.ValidationTokenNotFoundFault), Action="http://tempuri.org/IValidationTokenService/CheckTokenValidTimeValidationTokenNotFoundFaultFault", Name="ValidationTokenNotFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        System.Threading.Tasks.Task<System.DateTime> CheckTokenValidTimeAsync(string token);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IValidationTokenService/ExtendToken", ReplyAction="http://tempuri.org/IValidationTokenService/ExtendTokenResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.InvalidTokenFault), Action="http://tempuri.org/IValidationTokenService/ExtendTokenInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.DuplicateValidationTokenFoundFault), Action="http://tempuri.org/IValidationTokenService/ExtendTokenDuplicateValidationTokenFoundFaultFault", Name="DuplicateValidationTokenFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.ValidationTokenNotFoundFault), Action="http://tempuri.org/IValidationTokenService/ExtendTokenValidationTokenNotFoundFaultFault", Name="ValidationTokenNotFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        System.Threading.Tasks.Task<System.DateTime> ExtendTokenAsync(string token);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IValidationTokenService/RevokeToken", ReplyAction="http://tempuri.org/IValidationTokenService/RevokeTokenResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.InvalidTokenFault), Action="http://tempuri.org/IValidationTokenService/RevokeTokenInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.DuplicateValidationTokenFoundFault), Action="http://tempuri.org/IValidationTokenService/RevokeTokenDuplicateValidationTokenFoundFaultFault", Name="DuplicateValidationTokenFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.ValidationTokenNotFoundFault), Action="http://tempuri.org/IValidationTokenService/RevokeTokenValidationTokenNotFoundFaultFault", Name="ValidationTokenNotFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        System.Threading.Tasks.Task RevokeTokenAsync(string token);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IValidationTokenService/Validate", ReplyAction="http://tempuri.org/IValidationTokenService/ValidateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.InvalidTokenFault), Action="http://tempuri.org/IValidationTokenService/ValidateInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.DuplicateValidationTokenFoundFault), Action="http://tempuri.org/IValidationTokenService/ValidateDuplicateValidationTokenFoundFaultFault", Name="DuplicateValidationTokenFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DsmApi.ValidationTokenService.ValidationTokenNotFoundFault), Action="http://tempuri.org/IValidationTokenService/ValidateValidationTokenNotFoundFaultFault", Name="ValidationTokenNotFoundFault", Namespace="http://schemas.datacontract.org/2004/07/MT.TD.Contracts.Tokens.Faults")]
+        System.Threading.Tasks.Task<DsmApi.ValidationTokenService.TokenValidationResult> ValidateAsync(string token);
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
     public class ValidationTokenServiceClient : System.ServiceModel.ClientBase<IValidationTokenService>, IValidationTokenService {
         
         public ValidationTokenServiceClient() : 
