@@ -31,8 +31,9 @@ namespace DsmService
         public static async Task Main(string[] args)
         {
             var settings = Settings.Load();
-            using var host = new DsmHost(args.Length > 0 ? args[0] : DefaultBaseAddress, settings);
-            Console.WriteLine($"DSM service stand-in on {(args.Length > 0 ? args[0] : DefaultBaseAddress)}, data folder {settings.DataFolder}");
+            var baseAddress = args.Length > 0 ? args[0] : DefaultBaseAddress;
+            using var host = new DsmHost(baseAddress, settings);
+            Console.WriteLine($"DSM service stand-in on {baseAddress}, data folder {settings.DataFolder}");
             await Task.Delay(Timeout.Infinite);
         }
 

@@ -151,7 +151,8 @@ namespace DsmService
 
         public Task<string> GetUploadQueueXmlAsync(ServiceTools serviceTool)
         {
-            var files = Directory.Exists(Upload(serviceTool)) ? Directory.GetFiles(Upload(serviceTool)).Select(Path.GetFileName).Order() : Enumerable.Empty<string>();
+            var folder = Upload(serviceTool);
+            var files = Directory.Exists(folder) ? Directory.GetFiles(folder).Select(Path.GetFileName).Order() : Enumerable.Empty<string>();
             return Task.FromResult(new XElement("UploadQueue", files.Select(f => new XElement("File", f))).ToString());
         }
 
