@@ -28,6 +28,7 @@ namespace Security.Tests
             Assert.False(Otp.ValidatePassword("987654", "286511", "AB"));
             Assert.False(Otp.ValidatePassword("987654", "286510", "AC"));
             Assert.False(Otp.ValidatePassword("987654", "", "AB"));
+            Assert.False(Otp.ValidatePassword("987654", "0", "AB"));
         }
 
         [Fact]

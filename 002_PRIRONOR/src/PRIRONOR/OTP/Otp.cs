@@ -9,6 +9,7 @@ namespace PRIRONOR.OTP
     {
         private readonly byte[] _encryptedSecret;
         private const int MaxDigitRandomValueChallenge = 9;
+        private const int MinDigitsPassword = 6;
 
         public Otp(byte[] encryptedSecret)
         {
@@ -102,15 +103,17 @@ namespace PRIRONOR.OTP
             var secretList = secret.ToList();
             secretList.InsertRange(secret[0] & 0x0f, prefix);
 
-            var hmac = new HMACSHA256(secretList.ToArray());
-            return hmac.ComputeHash(parsedMessage);
+            using (var hmac = new HMACSHA256(secretList.ToArray()))
+            {
+                return hmac.ComputeHash(parsedMessage);
+            }
         }
 
         public bool ValidatePassword(string challenge, string password, string prefix)
         {
             var generatedPassword = GeneratePassword(password.Length, challenge, prefix);
 
-            return generatedPassword.Equals(password);
+            return password.Length >= MinDigitsPassword && generatedPassword.Equals(password);
         }
 
         private static byte[] ExtractSecret(byte[] hiddenBuffer)
