@@ -55,16 +55,13 @@ namespace PRIRONOR.OTP
         {
             var parsedMessage = ParseMessageToByteArray(challenge, 8);
             var hash = GenerateHash(parsedMessage, Encoding.ASCII.GetBytes(prefix));
-            var password = Truncate(hash, numberOfDigits);
 
-            return password;
+            return Truncate(hash, numberOfDigits);
         }
 
         private static byte[] ParseMessageToByteArray(string challenge, int numberOfBytes)
         {
-            var parsed = ulong.TryParse(challenge, out var value);
-
-            if (!parsed)
+            if (!ulong.TryParse(challenge, out var value))
             {
                 return Array.Empty<byte>();
             }
@@ -93,8 +90,7 @@ namespace PRIRONOR.OTP
 
             binaryCode %= (int)Math.Pow(10, numberOfDigits);
 
-            var password = binaryCode.ToString().PadLeft(numberOfDigits, '0');
-            return password;
+            return binaryCode.ToString().PadLeft(numberOfDigits, '0');
         }
 
         private byte[] GenerateHash(byte[] parsedMessage, byte[] prefix)
@@ -118,7 +114,7 @@ namespace PRIRONOR.OTP
 
         private static byte[] ExtractSecret(byte[] hiddenBuffer)
         {
-            var length = (hiddenBuffer.Count() - 1) / 8;
+            var length = (hiddenBuffer.Length - 1) / 8;
             var position = (byte)(hiddenBuffer[hiddenBuffer.Length - 1] % (hiddenBuffer.Length / 2));
             uint mask = 0;
             var rearrangement = new byte[length];
