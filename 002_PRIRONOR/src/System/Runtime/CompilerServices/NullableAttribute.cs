@@ -14,8 +14,8 @@ namespace System.Runtime.CompilerServices
     {
         public readonly byte[] NullableFlags;
 
-        public NullableAttribute(byte a) => this.NullableFlags = new byte[] { a };
+        public NullableAttribute(byte flag) => this.NullableFlags = new byte[] { flag };
 
-        public NullableAttribute(byte[] a) => this.NullableFlags = a;
+        public NullableAttribute(byte[] flags) => this.NullableFlags = flags;
     }
 }

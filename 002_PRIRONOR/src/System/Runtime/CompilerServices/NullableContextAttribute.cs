@@ -12,6 +12,6 @@ namespace System.Runtime.CompilerServices
     {
         public readonly byte Flag;
 
-        public NullableContextAttribute(byte a) => Flag = a;
+        public NullableContextAttribute(byte flag) => Flag = flag;
     }
 }
